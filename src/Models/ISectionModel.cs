@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+
+namespace Brarovo.Front.Automation.Interfaces.Models
+{
+    /// <summary>
+    /// Hall section with its tables.
+    /// </summary>
+    public interface ISectionModel : IEntityModel, IModel, INamedModel
+    {
+        IReadOnlyList<ITableModel> Tables { get; }
+    }
+}

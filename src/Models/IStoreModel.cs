@@ -1,0 +1,10 @@
+namespace Brarovo.Front.Automation.Interfaces.Models
+{
+    /// <summary>
+    /// Store, with its account type.
+    /// </summary>
+    public interface IStoreModel : ISimpleModel, IModel, INamedModel
+    {
+        Data.AccountType Type { get; }
+    }
+}

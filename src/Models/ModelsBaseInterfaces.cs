@@ -1,0 +1,30 @@
+using System;
+
+namespace Brarovo.Front.Automation.Interfaces.Models
+{
+	/// <summary>
+	/// IsLocked is the one member every model shares. Generic helpers can only rely on it.
+	/// </summary>
+	public interface IModel
+	{
+		bool IsLocked { get; }
+	}
+
+	public interface INamedModel : IModel
+	{
+		string Name { get; }
+	}
+
+	public interface INumberedModel : IModel
+	{
+        /// <summary>
+        /// Derived interfaces redeclare Number with this signature and hide this member.
+        /// </summary>
+        int Number { get; }
+	}
+
+	public interface IEntityModel : IModel
+	{
+		Guid Id { get; }
+	}
+}

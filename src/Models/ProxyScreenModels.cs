@@ -1,0 +1,5 @@
+using Brarovo.Front.Automation.Interfaces.Data;
+
+namespace Brarovo.Front.Automation.Interfaces.Models
+{
+}
