@@ -2,14 +2,14 @@ using System;
 
 namespace Brarovo.Front.Automation.Interfaces.Models
 {
-	public interface ISectionModel : IModel, INamedModel
+	public partial interface ISectionModel : IModel, INamedModel
 	{
 		IRoleModel Role { get; }
 	}
 	/// <summary>
 	/// Id is declared here directly because the store model does not derive from IEntityModel.
 	/// </summary>
-	public interface IStoreModel : IModel, INamedModel
+	public partial interface IStoreModel : IModel, INamedModel
 	{
 		Guid Id { get; }
 		/// <summary>

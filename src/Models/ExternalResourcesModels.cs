@@ -73,6 +73,13 @@ namespace Brarovo.Front.Automation.Interfaces.Models
 		bool IsDeleted { get; }
 		string Name { get; }
 	}
+
+	/// <summary>
+	/// Order node that carries modifiers of its own: a product or a compound.
+	/// </summary>
+	public interface IOrderItemWithChildrenModelBase : IOrderItemModel
+	{
+	}
 	#endregion
 	
 	#region 3) Order Complete
@@ -139,12 +146,26 @@ namespace Brarovo.Front.Automation.Interfaces.Models
 		
 		IReadOnlyList<IOrderModifierModel> Modifiers { get; }
 	}
+
+	/// <summary>
+	/// Modifier on an order product.
+	/// </summary>
+	public interface IOrderModifierModel : ISimpleModel, IOrderItemModel
+	{
+	}
 	#endregion
 
 	#region 6) Group Modifier
 	public interface IOrderGroupModifierModel : ISimpleModel, IOrderProductBaseModel, IOrderItemModel
 	{
 		IReadOnlyList<IOrderGroupModifierPartModel> Modifiers { get; }
+	}
+
+	/// <summary>
+	/// One part of a group modifier in an order.
+	/// </summary>
+	public interface IOrderGroupModifierPartModel : ISimpleModel, IOrderItemModel
+	{
 	}
 
 	/// <summary>
@@ -187,6 +208,13 @@ namespace Brarovo.Front.Automation.Interfaces.Models
 		decimal Amount { get; }
 		bool IsPrimary { get; }
 		IReadOnlyList<IOrderComponentModifierModel> Modifiers { get; }
+	}
+
+	/// <summary>
+	/// Modifier on a compound's component.
+	/// </summary>
+	public interface IOrderComponentModifierModel : ISimpleModel, IOrderItemModel
+	{
 	}
 	
 	public interface IOrderCompoundModifierModel : ISimpleModel, IOrderCompoundModifierBaseModel, IOrderItemModel

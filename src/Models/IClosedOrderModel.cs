@@ -12,6 +12,6 @@ namespace Brarovo.Front.Automation.Interfaces.Models
         Decimal SumChange { get; }
         IOrderTypeModel Type { get; }
         IReadOnlyList<ICustomerInfoModel> Customers { get; }
-        IReadOnlyList<ISealableOrderItemModel> OrderItems { get; }
+        IReadOnlyList<IClosedOrderItemModel> OrderItems { get; }
     }
 }

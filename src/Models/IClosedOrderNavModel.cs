@@ -12,7 +12,7 @@ namespace Brarovo.Front.Automation.Interfaces.Models
         Decimal SumChange { get; }
         IOrderTypeModel Type { get; }
         IReadOnlyList<ICustomerInfoModel> Customers { get; }
-        IReadOnlyList<ISealableOrderItemModel> OrderItems { get; }
+        IReadOnlyList<IClosedOrderItemModel> OrderItems { get; }
         DateTime OpenTime { get; }
         Decimal Sum { get; }
         Decimal TotalSum { get; }

@@ -5,7 +5,7 @@ namespace Brarovo.Front.Automation.Interfaces.Models
     /// <summary>
     /// Hall section with its tables.
     /// </summary>
-    public interface ISectionModel : IEntityModel, IModel, INamedModel
+    public partial interface ISectionModel : IEntityModel, IModel, INamedModel
     {
         IReadOnlyList<ITableModel> Tables { get; }
     }

@@ -3,7 +3,7 @@ namespace Brarovo.Front.Automation.Interfaces.Models
     /// <summary>
     /// Store, with its account type.
     /// </summary>
-    public interface IStoreModel : ISimpleModel, IModel, INamedModel
+    public partial interface IStoreModel : ISimpleModel, IModel, INamedModel
     {
         Data.AccountType Type { get; }
     }

@@ -10,6 +10,20 @@ namespace Brarovo.Front.Automation.Interfaces.Models
 		bool IsLocked { get; }
 	}
 
+	/// <summary>
+	/// Model of a screen part or list row, with no identity of its own.
+	/// </summary>
+	public interface ISimpleModel : IModel
+	{
+	}
+
+	/// <summary>
+	/// Model of which the terminal holds one instance.
+	/// </summary>
+	public interface ISingletonModel : IModel
+	{
+	}
+
 	public interface INamedModel : IModel
 	{
 		string Name { get; }
