@@ -1,8 +1,7 @@
 // A plain stand-in for the point-of-sale terminal, which implements IAutomationService in the real
-// product and is not rebuilt here. It keeps test sessions and settings in memory and writes the log
+// product and is not rebuilt here. It makes test sessions, keeps settings in memory and writes the log
 // to the console; every other service is null.
 using System;
-using System.Collections.Generic;
 using Brarovo.Front.Automation.Interfaces;
 using Brarovo.Front.Automation.Interfaces.Data;
 using Brarovo.Front.Automation.Interfaces.Services;
@@ -11,8 +10,6 @@ namespace Stubs
 {
     public class StandInTerminal : IAutomationService
     {
-        private readonly HashSet<Guid> openSessions = new HashSet<Guid>();
-
         public ISettingsService SettingsService { get; } = new Settings();
         public ILogService LogService { get; } = new ConsoleLog();
 
@@ -30,14 +27,14 @@ namespace Stubs
 
         public TService GetExternalService<TService>() => default;
 
-        public ITestSession OpenTestSession(string name)
-        {
-            var session = new TestSession(Guid.NewGuid(), name);
-            openSessions.Add(session.Id);
-            return session;
-        }
+        public ITestSession OpenTestSession(string name) => new TestSession(Guid.NewGuid(), name);
 
-        public void CloseTestSession(ITestSession session) => openSessions.Remove(session.Id);
+        /// <summary>
+        /// The stand-in holds nothing open for a session, so closing it has nothing to release.
+        /// </summary>
+        public void CloseTestSession(ITestSession session)
+        {
+        }
 
         private class TestSession : ITestSession
         {
